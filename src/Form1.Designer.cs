@@ -626,12 +626,10 @@ namespace WindowsFormsApp1
             this.propertyGrid1.BackColor = System.Drawing.SystemColors.Control;
             this.propertyGrid1.CategoryForeColor = System.Drawing.Color.White;
             this.propertyGrid1.CommandsBackColor = System.Drawing.SystemColors.Control;
-            this.propertyGrid1.CommandsBorderColor = System.Drawing.SystemColors.Control;
             this.propertyGrid1.CommandsDisabledLinkColor = System.Drawing.SystemColors.ControlDark;
             this.propertyGrid1.CommandsForeColor = System.Drawing.SystemColors.WindowText;
             this.propertyGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.propertyGrid1.HelpBackColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.propertyGrid1.HelpBorderColor = System.Drawing.SystemColors.Control;
             this.propertyGrid1.LargeButtons = true;
             this.propertyGrid1.LineColor = System.Drawing.Color.SlateGray;
             this.propertyGrid1.Location = new System.Drawing.Point(10, 10);
@@ -641,7 +639,6 @@ namespace WindowsFormsApp1
             this.propertyGrid1.Size = new System.Drawing.Size(818, 497);
             this.propertyGrid1.TabIndex = 22;
             this.propertyGrid1.ToolbarVisible = false;
-            this.propertyGrid1.ViewBorderColor = System.Drawing.SystemColors.Control;
             this.propertyGrid1.PropertyValueChanged += new System.Windows.Forms.PropertyValueChangedEventHandler(this.propertyGrid1_PropertyValueChanged);
             // 
             // toolStrip1
