@@ -435,7 +435,7 @@ namespace WindowsFormsApp1
                     myAppSetting.Ripple = Math.Round(-20.0 * Math.Log10(Math.Sqrt(1.0 - Math.Pow(c, 2.0))),a);
                     propertyGrid1.Refresh();
                     break;
-                case "EnumValue":
+                case "transferFuncEnum":
                     axisSettingValues1 = null;
                     axisSettingValues2 = null;
                     break;
@@ -693,6 +693,8 @@ namespace WindowsFormsApp1
             {   
                 DataGridView dgv = (DataGridView)sender;
                 DataGridViewTextBoxEditingControl tb = (DataGridViewTextBoxEditingControl)e.Control;
+                tb.KeyPress -= dataGridViewTextBox_KeyPress;
+                tb.KeyPress += dataGridViewTextBox_KeyPress;
             }            
         }
 
@@ -1057,7 +1059,7 @@ namespace WindowsFormsApp1
                 //マイナス側で位相ずれが起こる場合はプラスにして加える
                 if (phazure < -180 && phazure > -270) phaseResult[i] = phaseResult[i - 1] + (360 + (phazure));
                 //プラス側で位相ずれが起こる場合はマイナスにして加える
-                else if (phazure >= 340) phaseResult[i] = phaseResult[i - 1] + (360 - (phazure));
+                else if (phazure >= 340) phaseResult[i] = phaseResult[i - 1] + ((phazure) - 360);
                 else if (phazure < -340) phaseResult[i] = phaseResult[i - 1] + (360 + (phazure));
                 //そのままの値を加える                
                 else phaseResult[i] = phaseResult[i - 1] + (phazure);
@@ -1717,9 +1719,10 @@ namespace WindowsFormsApp1
                     chart2.ChartAreas["ChartArea1"].AxisX.Minimum = axisSettingValues2[0];
                     chart2.ChartAreas["ChartArea1"].AxisX.Maximum = axisSettingValues2[1];
                     chart2.ChartAreas["ChartArea1"].AxisX.Interval = axisSettingValues2[2];
-                    chart2.ChartAreas["ChartArea1"].AxisY.Minimum = axisSettingValues2[3];
-                    chart2.ChartAreas["ChartArea1"].AxisY.Maximum = axisSettingValues2[4];
-                    chart2.ChartAreas["ChartArea1"].AxisY.Interval = axisSettingValues2[5];
+                    Axis axisY = chart2yAxis2 ? chart2.ChartAreas["ChartArea1"].AxisY2 : chart2.ChartAreas["ChartArea1"].AxisY;
+                    axisY.Minimum = axisSettingValues2[3];
+                    axisY.Maximum = axisSettingValues2[4];
+                    axisY.Interval = axisSettingValues2[5];
                 }
                 statusStrip1.BackColor = Color.SlateBlue;
                 toolStripStatusLabel1.Text = string.Format("グラフの表示範囲が変更されました。");
