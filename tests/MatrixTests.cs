@@ -1,0 +1,89 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace WindowsFormsApp1.Tests
+{
+    // Synthesis (合成), the physical view of the matrix and editing its cells.
+    public class MatrixTests
+    {
+        internal static double Cell(DataGridView grid, int row, int column)
+        {
+            return double.Parse((string)grid[column, row].Value);
+        }
+
+        [Fact]
+        public void ChebyshevSynthesisGivesTheInlineMatrix()
+        {
+            Ui.Run(form =>
+            {
+                form.PerformClick("buttonSythesis");
+                DataGridView grid = form.Get<DataGridView>("dataGridView1");
+                Assert.Equal("0.9496662", grid[1, 0].Value);
+                Assert.Equal("0.8309386", grid[2, 1].Value);
+                Assert.Equal("0.6576048", grid[3, 2].Value);
+                Assert.Equal("0.8309386", grid[4, 3].Value);
+                Assert.Equal("0.9496662", grid[5, 4].Value);
+                Assert.Equal("0.9496662", grid[0, 1].Value);
+                for (int i = 0; i < 6; i++) Assert.Equal("0", grid[i, i].Value);
+            });
+        }
+
+        [Fact]
+        public void ButterworthSynthesisGivesTheInlineMatrix()
+        {
+            Ui.Run(form =>
+            {
+                form.SetProperty("transferFuncEnum", "バターワース特性 (BPF)");
+                form.PerformClick("SynthesisToolStripMenuItem");
+                DataGridView grid = form.Get<DataGridView>("dataGridView1");
+                Assert.Equal("1.1430499", grid[1, 0].Value);
+                Assert.Equal("0.8408964", grid[2, 1].Value);
+                Assert.Equal("0.5411961", grid[3, 2].Value);
+                Assert.Equal("0.8408964", grid[4, 3].Value);
+                Assert.Equal("1.1430499", grid[5, 4].Value);
+                for (int i = 0; i < 6; i++) Assert.Equal("0", grid[i, i].Value);
+            });
+        }
+
+        [Fact]
+        public void PhysicalViewShowsQCouplingAndFrequencyAndSwitchesBack()
+        {
+            Ui.Run(form =>
+            {
+                form.PerformClick("buttonSythesis");
+                DataGridView grid = form.Get<DataGridView>("dataGridView1");
+                form.Get<RadioButton>("radioButtonBPF").PerformClick();
+                Assert.Equal(1 / (0.05 * 0.9496662 * 0.9496662), Cell(grid, 0, 1), 4);
+                Assert.Equal(1 / (0.05 * 0.9496662 * 0.9496662), Cell(grid, 4, 5), 4);
+                Assert.Equal(0.05 * 0.8309386, Cell(grid, 1, 2), 6);
+                Assert.Equal(0.05 * 0.6576048, Cell(grid, 2, 3), 6);
+                Assert.Equal(2.0, Cell(grid, 2, 2), 6);
+                Assert.False(form.Get<ToolStripItem>("buttonSythesis").Enabled);
+                Assert.False(form.Get<ToolStripItem>("AnalysisToolStripMenuItem").Enabled);
+
+                form.Get<RadioButton>("radioButtonLPF").PerformClick();
+                Assert.Equal(0.9496662, Cell(grid, 0, 1), 5);
+                Assert.Equal(0.8309386, Cell(grid, 1, 2), 5);
+                Assert.Equal(0.0, Cell(grid, 2, 2), 6);
+                Assert.True(form.Get<ToolStripItem>("buttonSythesis").Enabled);
+                Assert.True(form.Get<ToolStripItem>("AnalysisToolStripMenuItem").Enabled);
+            });
+        }
+
+        [Fact]
+        public void ValueTypedAboveTheDiagonalIsMirroredAndLettersAreRefused()
+        {
+            Ui.Run(form =>
+            {
+                DataGridView grid = form.Get<DataGridView>("dataGridView1");
+                grid.CurrentCell = grid[3, 1];
+                grid.BeginEdit(true);
+                Ui.Type(grid.EditingControl, "x-0.5+2.5ia\b");
+                Assert.Equal("-0.5+2.5", grid.EditingControl.Text);
+                grid.EndEdit();
+                Assert.Equal("-0.5+2.5", grid[3, 1].Value);
+                Assert.Equal("-0.5+2.5", grid[1, 3].Value);
+            });
+        }
+    }
+}
