@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
@@ -59,7 +60,8 @@ namespace WindowsFormsApp1.Tests
             GridItem item = form.GridItem(name);
             object[] args = { text, null };
             bool done = (bool)item.GetType().GetMethod("SetValue", new[] { typeof(object), typeof(string).MakeByRefType() }).Invoke(item, args);
-            if (!done) throw new InvalidOperationException((string)args[1]);
+            // The entry answers false with no error when the value is unchanged.
+            if (!done && args[1] != null) throw new InvalidOperationException((string)args[1]);
         }
 
         public static GridItem GridItem(this Form1 form, string name)
@@ -102,7 +104,7 @@ namespace WindowsFormsApp1.Tests
         }
 
         // Runs the action while a timer hands every new modal window to answer. Returns what the
-        // message boxes said, as "caption: text".
+        // message boxes said, as "caption: text" (Mono's message box keeps its text in msgbox_text).
         public static List<string> Answering(Action action, Action<Form> answer)
         {
             List<string> messages = new List<string>();
@@ -112,7 +114,7 @@ namespace WindowsFormsApp1.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form open in new List<Form>(CollectionOf(Application.OpenForms)))
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                     {
                         if (!open.Modal || !open.Visible || !seen.Add(open)) continue;
                         if (open.GetType().Name == "MessageBoxForm")
@@ -145,7 +147,8 @@ namespace WindowsFormsApp1.Tests
             return Answering(action, form => { throw new InvalidOperationException("unexpected window " + form.Text); });
         }
 
-        // Answers a file dialog with the given path, as a user types it and presses Open or Save.
+        // Answers a file dialog with the given path, as a user types it and presses Open or Save
+        // (Mono's dialog window keeps its FileDialog in owner).
         public static Action<Form> FileName(string path)
         {
             return form =>
@@ -154,11 +157,6 @@ namespace WindowsFormsApp1.Tests
                 dialog.Get<ComboBox>("fileNameComboBox").Text = path;
                 dialog.Get<Button>("openSaveButton").PerformClick();
             };
-        }
-
-        private static IEnumerable<Form> CollectionOf(FormCollection forms)
-        {
-            foreach (Form form in forms) yield return form;
         }
     }
 }

@@ -11,36 +11,22 @@ namespace WindowsFormsApp1.Tests
             return double.Parse((string)grid[column, row].Value);
         }
 
-        [Fact]
-        public void ChebyshevSynthesisGivesTheInlineMatrix()
+        [Theory]
+        [InlineData("チェビシェフ特性 (BPF)", "0.9496662", "0.8309386", "0.6576048")]
+        [InlineData("バターワース特性 (BPF)", "1.1430499", "0.8408964", "0.5411961")]
+        public void SynthesisGivesTheSymmetricInlineMatrix(string transferFunction, string sourceToFirst, string firstToSecond, string secondToThird)
         {
             Ui.Run(form =>
             {
-                form.PerformClick("buttonSythesis");
-                DataGridView grid = form.Get<DataGridView>("dataGridView1");
-                Assert.Equal("0.9496662", grid[1, 0].Value);
-                Assert.Equal("0.8309386", grid[2, 1].Value);
-                Assert.Equal("0.6576048", grid[3, 2].Value);
-                Assert.Equal("0.8309386", grid[4, 3].Value);
-                Assert.Equal("0.9496662", grid[5, 4].Value);
-                Assert.Equal("0.9496662", grid[0, 1].Value);
-                for (int i = 0; i < 6; i++) Assert.Equal("0", grid[i, i].Value);
-            });
-        }
-
-        [Fact]
-        public void ButterworthSynthesisGivesTheInlineMatrix()
-        {
-            Ui.Run(form =>
-            {
-                form.SetProperty("transferFuncEnum", "バターワース特性 (BPF)");
+                form.SetProperty("transferFuncEnum", transferFunction);
                 form.PerformClick("SynthesisToolStripMenuItem");
                 DataGridView grid = form.Get<DataGridView>("dataGridView1");
-                Assert.Equal("1.1430499", grid[1, 0].Value);
-                Assert.Equal("0.8408964", grid[2, 1].Value);
-                Assert.Equal("0.5411961", grid[3, 2].Value);
-                Assert.Equal("0.8408964", grid[4, 3].Value);
-                Assert.Equal("1.1430499", grid[5, 4].Value);
+                string[] superdiagonal = { sourceToFirst, firstToSecond, secondToThird, firstToSecond, sourceToFirst };
+                for (int i = 0; i < 5; i++)
+                {
+                    Assert.Equal(superdiagonal[i], grid[i + 1, i].Value);
+                    Assert.Equal(superdiagonal[i], grid[i, i + 1].Value);
+                }
                 for (int i = 0; i < 6; i++) Assert.Equal("0", grid[i, i].Value);
             });
         }
