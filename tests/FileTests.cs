@@ -67,9 +67,10 @@ namespace WindowsFormsApp1.Tests
             {
                 DataGridView grid = form.Get<DataGridView>("dataGridView1");
                 string[][] before = Rows(grid);
+                int n = 0;
                 foreach (var c in cases)
                 {
-                    Assert.Equal(new[] { c.Value }, Import(form, Write(c.Value.Length + ".csv", c.Key)));
+                    Assert.Equal(new[] { c.Value }, Import(form, Write("refused" + n++ + ".csv", c.Key)));
                     Assert.Equal(before, Rows(grid));
                     Assert.Equal(4, form.Setting().NumberOfResonators);
                 }

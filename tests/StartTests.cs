@@ -10,7 +10,7 @@ namespace WindowsFormsApp1.Tests
         {
             Ui.Run(form =>
             {
-                Form1.AppSetting setting = (Form1.AppSetting)form.Get<PropertyGrid>("propertyGrid1").SelectedObject;
+                Form1.AppSetting setting = form.Setting();
                 Assert.Equal(Form1.transferFuncEnum.Chebyshev, setting.transferFuncEnum);
                 Assert.Equal(4, setting.NumberOfResonators);
                 Assert.Equal(2.0, setting.CenterFrequency);
