@@ -1215,7 +1215,24 @@ namespace WindowsFormsApp1
                 for (int ii = 0; ii < pp; ii++)
                 {
                     string s = Convert.ToString(dataGridView1.Rows[i].Cells[ii].Value);
-                    Complex c = s.ToComplex();
+                    Complex c;
+                    try
+                    {
+                        c = s.ToComplex();
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("結合行列には数値を入力してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        radioButtonLPF.Checked = true;
+                        propertyGrid1.Enabled = true;
+                        buttonSythesis.Enabled = true;
+                        buttonFtoku.Enabled = true;
+                        toolStripButtonRead.Enabled = true;
+                        SynthesisToolStripMenuItem.Enabled = true;
+                        AnalysisToolStripMenuItem.Enabled = true;
+                        couplingMatrixReadToolStripMenuItem.Enabled = true;
+                        return;
+                    }
                     M0[i, ii] = c;
                     double sign = 1;
                     // Source-row resonator entries become external Q: Qe = 1/(FBW·M²). The sign of
@@ -1303,7 +1320,24 @@ namespace WindowsFormsApp1
                 for (int ii = 0; ii < pp; ii++)
                 {
                     string s = Convert.ToString(dataGridView1.Rows[i].Cells[ii].Value);
-                    Complex c = s.ToComplex();
+                    Complex c;
+                    try
+                    {
+                        c = s.ToComplex();
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("結合行列には数値を入力してください。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        radioButtonBPF.Checked = true;
+                        propertyGrid1.Enabled = false;
+                        buttonSythesis.Enabled = false;
+                        buttonFtoku.Enabled = false;
+                        toolStripButtonRead.Enabled = false;
+                        SynthesisToolStripMenuItem.Enabled = false;
+                        AnalysisToolStripMenuItem.Enabled = false;
+                        couplingMatrixReadToolStripMenuItem.Enabled = false;
+                        return;
+                    }
                     M0[i, ii] = c;
                     double sign = 1.0;
                     if (i == 0 && ii != pp - 1 && ii != 0)

@@ -57,6 +57,32 @@ namespace WindowsFormsApp1.Tests
         }
 
         [Fact]
+        public void UnreadableCellKeepsTheViewAndItsControlsAsTheyWere()
+        {
+            Ui.Run(form =>
+            {
+                DataGridView grid = form.Get<DataGridView>("dataGridView1");
+                RadioButton lpf = form.Get<RadioButton>("radioButtonLPF");
+                RadioButton bpf = form.Get<RadioButton>("radioButtonBPF");
+                string[] refused = { "エラー: 結合行列には数値を入力してください。" };
+                grid[2, 1].Value = "1-";
+                Assert.Equal(refused, Ui.Messages(bpf.PerformClick));
+                Assert.True(lpf.Checked);
+                Assert.True(form.Get<PropertyGrid>("propertyGrid1").Enabled);
+                Assert.True(form.Get<ToolStripItem>("AnalysisToolStripMenuItem").Enabled);
+                Assert.Equal("1-", grid[2, 1].Value);
+
+                grid[2, 1].Value = "0";
+                bpf.PerformClick();
+                grid[2, 1].Value = "1-";
+                Assert.Equal(refused, Ui.Messages(lpf.PerformClick));
+                Assert.True(bpf.Checked);
+                Assert.False(form.Get<PropertyGrid>("propertyGrid1").Enabled);
+                Assert.False(form.Get<ToolStripItem>("AnalysisToolStripMenuItem").Enabled);
+            });
+        }
+
+        [Fact]
         public void ValueTypedAboveTheDiagonalIsMirroredAndLettersAreRefused()
         {
             Ui.Run(form =>
