@@ -703,7 +703,10 @@ namespace WindowsFormsApp1
         {
             if (e.KeyChar == '.')
             {
-                if (this.Text.IndexOf(".") >= 1 || this.Text.Length == 0)
+                // Only the number after the last sign counts, so both parts of 0.5+0.3i can take a '.'.
+                string text = ((TextBox)sender).Text;
+                text = text.Substring(text.LastIndexOfAny(new char[] { '+', '-' }) + 1);
+                if (text.IndexOf(".") >= 1 || text.Length == 0)
                 {
                     e.Handled = true;
                 }
@@ -1546,10 +1549,11 @@ namespace WindowsFormsApp1
             }
             if (ofd.ShowDialog() == DialogResult.OK)
             {   
+                TextFieldParser parser = null;
                 try
                 {
                     System.Data.DataTable dt = new System.Data.DataTable();                    
-                    TextFieldParser parser = new TextFieldParser(@ofd.FileName);
+                    parser = new TextFieldParser(@ofd.FileName);
 
                     parser.TextFieldType = FieldType.Delimited;
                     string column = @",";
@@ -1634,6 +1638,10 @@ namespace WindowsFormsApp1
                 catch (Exception)
                 {
                     MessageBox.Show("結合行列の読み込みに失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                finally
+                {
+                    if (parser != null) parser.Close();
                 }
                 
             }
