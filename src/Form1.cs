@@ -349,7 +349,7 @@ namespace WindowsFormsApp1
             chart2.ChartAreas["ChartArea1"].AxisX.Interval = 1.0;
 
             chart1.ChartAreas["ChartArea1"].AxisY.Minimum = -80.0;
-            chart1.ChartAreas["ChartArea1"].AxisY.Maximum = 00.0;
+            chart1.ChartAreas["ChartArea1"].AxisY.Maximum = 0.0;
             chart1.ChartAreas["ChartArea1"].AxisY.Interval = 10.0;
             chart2.ChartAreas["ChartArea1"].AxisY.Minimum = -180.0;
             chart2.ChartAreas["ChartArea1"].AxisY.Maximum = 180.0;
@@ -377,7 +377,6 @@ namespace WindowsFormsApp1
             double f0 = myAppSetting.CenterFrequency;
             double FBW = myAppSetting.FBW;
             double BW = myAppSetting.BW;
-            int N = myAppSetting.NumberOfResonators + 2;
             FBW = FBW / 100;
             // Number of decimal places used when a derived property is written back.
             int a = 8; //for rounding
@@ -440,11 +439,9 @@ namespace WindowsFormsApp1
                     axisSettingValues2 = null;
                     break;
                 case "StartFrequency":
-                    double freqStart = (double)e.ChangedItem.Value;
                     propertyGrid1.Refresh();
                     break;
                 case "StopFrequency":
-                    double freqStop = (double)e.ChangedItem.Value;
                     propertyGrid1.Refresh();
                     break;
                 case "Nfreq":
@@ -691,7 +688,6 @@ namespace WindowsFormsApp1
         {      
             if (e.Control is DataGridViewTextBoxEditingControl)
             {   
-                DataGridView dgv = (DataGridView)sender;
                 DataGridViewTextBoxEditingControl tb = (DataGridViewTextBoxEditingControl)e.Control;
                 tb.KeyPress -= dataGridViewTextBox_KeyPress;
                 tb.KeyPress += dataGridViewTextBox_KeyPress;
@@ -757,7 +753,6 @@ namespace WindowsFormsApp1
             // Step between sweep points. With the defaults, (3 − 1)/(1000 − 1) ≈ 0.002002 GHz. At
             // least two points are needed for a finite step.
             double freqStep = (fe - fs) / (N_freq - 1);
-            double omega0 = 2.0 * Math.PI * ff0 * 1e9; 
             Complex j = new Complex(0, 1);            
             int pp = N + 2;
 
@@ -895,14 +890,13 @@ namespace WindowsFormsApp1
                 for (int s = 0; s < N_freq; s++)
                 {                    
                     Tau = fs + s * freqStep;
-                    Tau1 = 1 / (FBW / 100.0) * (Tau / ff0 - ff0 / Tau);
                     series_S11p.Points.AddXY(Tau, angle_s11_deg1[s]);
                     series_S21p.Points.AddXY(Tau, angle_s21_deg1[s]);
                 }
-                xmax = angle_s11_deg1.Cast<double>().Max();
-                ymax = angle_s21_deg1.Cast<double>().Max();
-                xmin = angle_s11_deg1.Cast<double>().Min();
-                ymin = angle_s21_deg1.Cast<double>().Min();
+                xmax = angle_s11_deg1.Max();
+                ymax = angle_s21_deg1.Max();
+                xmin = angle_s11_deg1.Min();
+                ymin = angle_s21_deg1.Min();
 
                 // Limits are rounded outward to multiples of 180. For example, a maximum of 250°
                 // becomes 360° and a minimum of −400° becomes −540°.
@@ -921,13 +915,10 @@ namespace WindowsFormsApp1
             //Legend
             Legend legend_S = new Legend();
             Legend legend_P = new Legend();
-            Legend legend_L = new Legend();
             legend_S.DockedToChartArea = "ChartArea1";
             legend_P.DockedToChartArea = "ChartArea1";
-            legend_L.DockedToChartArea = "ChartArea1";
             legend_S.Alignment = StringAlignment.Near;
             legend_P.Alignment = StringAlignment.Near;
-            legend_L.Alignment = StringAlignment.Near;
 
             // Add series to chart
             chart1.Series.Add(series_S11m);
@@ -1422,7 +1413,6 @@ namespace WindowsFormsApp1
 
                     using (StreamWriter outputFile = new StreamWriter(sfd.FileName, append))
                     {
-                        AppSetting myAppSetting = (AppSetting)propertyGrid1.SelectedObject;
                         if (checkBoxSmag.Checked == true)
                         {
                             outputFile.WriteLine("{0}, {1}, {2}", "Freq.(GHz)", "|S11|", "|S21|");
@@ -1553,7 +1543,7 @@ namespace WindowsFormsApp1
                 try
                 {
                     System.Data.DataTable dt = new System.Data.DataTable();                    
-                    parser = new TextFieldParser(@ofd.FileName);
+                    parser = new TextFieldParser(ofd.FileName);
 
                     parser.TextFieldType = FieldType.Delimited;
                     string column = @",";
@@ -1674,7 +1664,6 @@ namespace WindowsFormsApp1
 
                     using (StreamWriter outputFile = new StreamWriter(sfd.FileName, append))
                     {
-                        AppSetting myAppSetting = (AppSetting)propertyGrid1.SelectedObject;
                         outputFile.WriteLine("{0}, {1}, {2}", "Freq.(GHz)", "S11(deg)", "S21(deg)");
 
                         int c = 0;
@@ -1818,8 +1807,8 @@ namespace WindowsFormsApp1
             Console.WriteLine(asmTitle.Title);
             System.Reflection.Assembly myAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             Version myVersion = myAssembly.GetName().Version;
-            MessageBox.Show(asmTitle.Title.ToString() 
-                + "\n\r" + asmCopyRight.Copyright.ToString() + "\n\r" 
+            MessageBox.Show(asmTitle.Title 
+                + "\n\r" + asmCopyRight.Copyright + "\n\r" 
                 + "フィルタ回路の結合行列の合成・解析ソフトウェア\n\r"
                 + "バージョン："+ myVersion.ToString(), "Synfornee Lite バージョン情報");
         }
