@@ -372,15 +372,15 @@ namespace WindowsFormsApp1
 
         private void propertyGrid1_PropertyValueChanged(object s, PropertyValueChangedEventArgs e)
         {
-            string attributeArguments = e.ChangedItem.PropertyDescriptor.Name;
+            string propertyName = e.ChangedItem.PropertyDescriptor.Name;
             AppSetting myAppSetting = (AppSetting)propertyGrid1.SelectedObject;
             double f0 = myAppSetting.CenterFrequency;
             double FBW = myAppSetting.FBW;
             double BW = myAppSetting.BW;
             FBW = FBW / 100;
             // Number of decimal places used when a derived property is written back.
-            int a = 8; //for rounding
-            switch (attributeArguments)
+            int digits = 8; //for rounding
+            switch (propertyName)
             {
                 case "NumberOfResonators":
                     int N_,Nmin;
@@ -405,18 +405,18 @@ namespace WindowsFormsApp1
                 case "CenterFrequency":
                     // Keeps FBW (%) tied to BW (MHz) and f0 (GHz). For example, 100/1000/2 × 100 =
                     // 5 %.
-                    myAppSetting.FBW = Math.Round(BW / 1000 / f0 * 100.0,a);
+                    myAppSetting.FBW = Math.Round(BW / 1000 / f0 * 100.0,digits);
                     propertyGrid1.Refresh();
                     break;
                 case "FBW":
                     // FBW was already divided by 100 above. For example, 2 GHz × 0.05 × 1000 = 100
                     // MHz.
-                    myAppSetting.BW = Math.Round(f0 * FBW * 1e3,a);
+                    myAppSetting.BW = Math.Round(f0 * FBW * 1e3,digits);
                     propertyGrid1.Refresh();
                     break;
                 case "BW":
                     FBW = BW / 1000 / f0 * 100.0;
-                    myAppSetting.FBW = Math.Round(FBW,a);
+                    myAppSetting.FBW = Math.Round(FBW,digits);
                     propertyGrid1.Refresh();
                     break;
                 case "Ripple":
@@ -424,14 +424,14 @@ namespace WindowsFormsApp1
                     // For example, 0.1 dB gives b ≈ 0.98855 and 1 − b² ≈ 0.02276, which is 16.4277
                     // dB, the default ReturnLoss.
                     double b = Math.Pow(10, -myAppSetting.Ripple / 20.0);
-                    myAppSetting.ReturnLoss = Math.Round(-20.0 * Math.Log10(Math.Sqrt(1.0 - Math.Pow(b, 2.0))),a);
+                    myAppSetting.ReturnLoss = Math.Round(-20.0 * Math.Log10(Math.Sqrt(1.0 - Math.Pow(b, 2.0))),digits);
                     propertyGrid1.Refresh();
                     break;
                 case "ReturnLoss":
                     // Inverse of the Ripple case, so the two properties stay consistent whichever
                     // one is edited.
                     double c = Math.Pow(10, -myAppSetting.ReturnLoss / 20.0);
-                    myAppSetting.Ripple = Math.Round(-20.0 * Math.Log10(Math.Sqrt(1.0 - Math.Pow(c, 2.0))),a);
+                    myAppSetting.Ripple = Math.Round(-20.0 * Math.Log10(Math.Sqrt(1.0 - Math.Pow(c, 2.0))),digits);
                     propertyGrid1.Refresh();
                     break;
                 case "transferFuncEnum":
@@ -795,9 +795,9 @@ namespace WindowsFormsApp1
 
             // Frequency-dependent term: ones on the resonator diagonal, with zeros forced at
             // source and load.
-            Matrix<Complex> coupling = Matrix<Complex>.Build.DenseDiagonal(pp, pp, 1.0);
-            coupling[0, 0] = 0.0;
-            coupling[pp - 1, pp - 1] = 0.0;            
+            Matrix<Complex> w_identity = Matrix<Complex>.Build.DenseDiagonal(pp, pp, 1.0);
+            w_identity[0, 0] = 0.0;
+            w_identity[pp - 1, pp - 1] = 0.0;            
 
             // Clear series
             chart1.Series.Clear();
@@ -823,36 +823,36 @@ namespace WindowsFormsApp1
             series_S11p.BorderWidth = 2;
             series_S21p.BorderWidth = 2;
 
-            double Tau1 = 1.0;
-            double Tau = 1.0;
+            double omega = 1.0;
+            double freq = 1.0;
             double[] angle_s11_deg = new double[N_freq];
             double[] angle_s21_deg = new double[N_freq];
 
             // Chart the data given
             for (int s = 0; s < N_freq; s++)
             {                
-                Tau = fs + s * freqStep;
-                // Normalized low-pass frequency Ω = (f/f0 − f0/f)/FBW. Tau is the swept frequency
+                freq = fs + s * freqStep;
+                // Normalized low-pass frequency Ω = (f/f0 − f0/f)/FBW. freq is the swept frequency
                 // in GHz and ff0 is the geometric band centre. With the defaults (f0 = 2, BW = 100
                 // MHz, so f1 = 1.95 and f2 = 2.05), ff0 = √3.9975 ≈ 1.99937. FBW is stored in
                 // percent, so 5 % becomes 0.05 before it is used.
-                Tau1 = 1 / (FBW / 100.0) * (Tau/ff0 - ff0/Tau);  //7.31のΩ'
+                omega = 1 / (FBW / 100.0) * (freq/ff0 - ff0/freq);  //7.31のΩ'
                 // Builds the (N+2)×(N+2) network matrix −jR + ΩW + M. R (q_identity) has ones only
-                // at source and load. W (coupling) has ones on the resonator diagonal only. The
+                // at source and load. W (w_identity) has ones on the resonator diagonal only. The
                 // order of terms does not matter, but the R and W patterns must stay consistent
                 // with the S/L corner convention of the grid.
-                Matrix<Complex> Mtemp = (-j) * q_identity + Tau1 * coupling + M0; 
+                Matrix<Complex> Mtemp = (-j) * q_identity + omega * w_identity + M0; 
                 // The matrix is inverted once per frequency point, so the cost grows with Nfreq ×
                 // (N+2)³. Nfreq is capped at 10000 in the property handler.
                 Matrix<Complex> M1 = Mtemp.Inverse();
                 // S21 comes from the load-row, source-column entry of the inverse. Both indices
                 // assume source is row/column 0 and load is row/column pp−1.
-                Complex S21deno =  (-2.0) * j * M1[pp - 1, 0]; // (N + 2).(1)
+                Complex S21 =  (-2.0) * j * M1[pp - 1, 0]; // (N + 2).(1)
                 // S11 is taken from the source-source entry of the inverse.
-                Complex S11deno = -(1 + 2.0 * j * M1[0, 0]);
+                Complex S11 = -(1 + 2.0 * j * M1[0, 0]);
 
-                double S11abs = Complex.Abs(S11deno);
-                double S21abs = Complex.Abs(S21deno);
+                double S11abs = Complex.Abs(S11);
+                double S21abs = Complex.Abs(S21);
                 if (checkBoxSmag.Checked == false)
                 {
                     // The dB conversion is skipped when "true value" display is checked. A
@@ -861,22 +861,22 @@ namespace WindowsFormsApp1
                     S21abs = 20.0 * Math.Log10(S21abs);
                 }
                 // S parameters
-                series_S11m.Points.AddXY(Tau, S11abs);
-                series_S21m.Points.AddXY(Tau, S21abs);
+                series_S11m.Points.AddXY(freq, S11abs);
+                series_S21m.Points.AddXY(freq, S21abs);
                 // Complex.Phase lies in (−π, π], so these degrees stay within ±180 until
                 // phaseConversion unwraps them.
-                angle_s11_deg[s] = S11deno.Phase * 180.0 / Math.PI;
-                angle_s21_deg[s] = S21deno.Phase * 180.0 / Math.PI;
+                angle_s11_deg[s] = S11.Phase * 180.0 / Math.PI;
+                angle_s21_deg[s] = S21.Phase * 180.0 / Math.PI;
                 if (checkBoxPhase.Checked == false)
                 {
-                    series_S11p.Points.AddXY(Tau,angle_s11_deg[s]) ;
-                    series_S21p.Points.AddXY(Tau, angle_s21_deg[s]);
+                    series_S11p.Points.AddXY(freq,angle_s11_deg[s]) ;
+                    series_S21p.Points.AddXY(freq, angle_s21_deg[s]);
                 }
             }
-            double ymin = -180.0;
-            double xmin = -180.0;
-            double ymax = 180.0;
-            double xmax = 180.0;
+            double s21Min = -180.0;
+            double s11Min = -180.0;
+            double s21Max = 180.0;
+            double s11Max = 180.0;
             
             // In continuous-phase mode the wrapped points are discarded and the unwrapped ones
             // re-plotted. The axis limits then come from the data instead of the fixed ±180.
@@ -889,21 +889,21 @@ namespace WindowsFormsApp1
                 double[] angle_s21_deg1 = phaseConversion(angle_s21_deg);                
                 for (int s = 0; s < N_freq; s++)
                 {                    
-                    Tau = fs + s * freqStep;
-                    series_S11p.Points.AddXY(Tau, angle_s11_deg1[s]);
-                    series_S21p.Points.AddXY(Tau, angle_s21_deg1[s]);
+                    freq = fs + s * freqStep;
+                    series_S11p.Points.AddXY(freq, angle_s11_deg1[s]);
+                    series_S21p.Points.AddXY(freq, angle_s21_deg1[s]);
                 }
-                xmax = angle_s11_deg1.Max();
-                ymax = angle_s21_deg1.Max();
-                xmin = angle_s11_deg1.Min();
-                ymin = angle_s21_deg1.Min();
+                s11Max = angle_s11_deg1.Max();
+                s21Max = angle_s21_deg1.Max();
+                s11Min = angle_s11_deg1.Min();
+                s21Min = angle_s21_deg1.Min();
 
                 // Limits are rounded outward to multiples of 180. For example, a maximum of 250°
                 // becomes 360° and a minimum of −400° becomes −540°.
-                xmax = Math.Ceiling(xmax / 180) * 180;
-                ymax = Math.Ceiling(ymax / 180) * 180;
-                xmin = Math.Floor(xmin / 180) * 180;
-                ymin = Math.Floor(ymin / 180) * 180;
+                s11Max = Math.Ceiling(s11Max / 180) * 180;
+                s21Max = Math.Ceiling(s21Max / 180) * 180;
+                s11Min = Math.Floor(s11Min / 180) * 180;
+                s21Min = Math.Floor(s21Min / 180) * 180;
             }            
 
             // Series for names
@@ -1000,12 +1000,12 @@ namespace WindowsFormsApp1
             series_S21p.YAxisType = AxisType.Secondary;
             if (axisSettingValues2 == null)
             {
-                chart2.ChartAreas["ChartArea1"].AxisY.Minimum = xmin;
-                chart2.ChartAreas["ChartArea1"].AxisY.Maximum = xmax;
-                chart2.ChartAreas["ChartArea1"].AxisY.Interval = Math.Round((xmax - xmin) / 6.0);
-                chart2.ChartAreas["ChartArea1"].AxisY2.Minimum = ymin;
-                chart2.ChartAreas["ChartArea1"].AxisY2.Maximum = ymax;
-                chart2.ChartAreas["ChartArea1"].AxisY2.Interval = Math.Round((ymax - ymin) / 6.0);
+                chart2.ChartAreas["ChartArea1"].AxisY.Minimum = s11Min;
+                chart2.ChartAreas["ChartArea1"].AxisY.Maximum = s11Max;
+                chart2.ChartAreas["ChartArea1"].AxisY.Interval = Math.Round((s11Max - s11Min) / 6.0);
+                chart2.ChartAreas["ChartArea1"].AxisY2.Minimum = s21Min;
+                chart2.ChartAreas["ChartArea1"].AxisY2.Maximum = s21Max;
+                chart2.ChartAreas["ChartArea1"].AxisY2.Interval = Math.Round((s21Max - s21Min) / 6.0);
             }
             else
             {
@@ -1602,10 +1602,10 @@ namespace WindowsFormsApp1
                     {
                         if (row_count >= 3)
                         {
-                            AppSetting myAppSettingn = (AppSetting)propertyGrid1.SelectedObject;
+                            AppSetting myAppSetting = (AppSetting)propertyGrid1.SelectedObject;
                             // NumberOfResonators is updated before the grid is rebuilt because
                             // DataBindingComplete sizes its styling from that property.
-                            myAppSettingn.NumberOfResonators = row_count - 2;
+                            myAppSetting.NumberOfResonators = row_count - 2;
                             propertyGrid1.Refresh();
                             dataGridViewChange(row_count);
                             dataGridView1.DataSource = dt;
@@ -1688,11 +1688,11 @@ namespace WindowsFormsApp1
 
         private void graphRangeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int temp = tabControl1.SelectedIndex;
+            int tabIndex = tabControl1.SelectedIndex;
             double[] axisSettingValues = new double[6];
             // Tab 0 is the magnitude chart and tab 1 is the phase chart. The six values are X min,
             // max and interval, followed by Y min, max and interval.
-            if (temp == 0) // smag
+            if (tabIndex == 0) // smag
             {
                 axisSettingValues[0] = chart1.ChartAreas["ChartArea1"].AxisX.Minimum;
                 axisSettingValues[1] = chart1.ChartAreas["ChartArea1"].AxisX.Maximum;
@@ -1701,12 +1701,12 @@ namespace WindowsFormsApp1
                 axisSettingValues[4] = chart1.ChartAreas["ChartArea1"].AxisY.Maximum;
                 axisSettingValues[5] = chart1.ChartAreas["ChartArea1"].AxisY.Interval;
             }
-            else if(temp == 1) // sphase
+            else if(tabIndex == 1) // sphase
             {
                 // The S11 and S21 menu items share this handler and are told apart by control
                 // name. Renaming either item in the designer breaks that match.
-                string text = ((ToolStripMenuItem)sender).Name;
-                if (text == "S11GraphViewToolStripMenuItem") //S11 on left axis
+                string itemName = ((ToolStripMenuItem)sender).Name;
+                if (itemName == "S11GraphViewToolStripMenuItem") //S11 on left axis
                 {
                     chart2yAxis2 = false;
                     axisSettingValues[0] = chart2.ChartAreas["ChartArea1"].AxisX.Minimum;
@@ -1716,7 +1716,7 @@ namespace WindowsFormsApp1
                     axisSettingValues[4] = chart2.ChartAreas["ChartArea1"].AxisY.Maximum;
                     axisSettingValues[5] = chart2.ChartAreas["ChartArea1"].AxisY.Interval;
                 }
-                else if (text == "S21GraphViewToolStripMenuItem") // S21 on right axis
+                else if (itemName == "S21GraphViewToolStripMenuItem") // S21 on right axis
                 {
                     chart2yAxis2 = true;
                     axisSettingValues[0] = chart2.ChartAreas["ChartArea1"].AxisX.Minimum;
@@ -1732,7 +1732,7 @@ namespace WindowsFormsApp1
             setValueBox.StartPosition = FormStartPosition.CenterParent;
             if (setValueBox.ShowDialog(this) == DialogResult.OK)
             {
-                if (temp == 0)//smag
+                if (tabIndex == 0)//smag
                 {
                     // Stored ranges take priority over automatic scaling in later analyses until a
                     // checkbox click resets them to null.
@@ -1744,7 +1744,7 @@ namespace WindowsFormsApp1
                     chart1.ChartAreas["ChartArea1"].AxisY.Maximum = axisSettingValues1[4];
                     chart1.ChartAreas["ChartArea1"].AxisY.Interval = axisSettingValues1[5];
                 }
-                else if(temp == 1) //sphase
+                else if(tabIndex == 1) //sphase
                 {
                     axisSettingValues2 = setValueBox.ReturnValue;
                     chart2.ChartAreas["ChartArea1"].AxisX.Minimum = axisSettingValues2[0];
